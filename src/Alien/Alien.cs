@@ -10,8 +10,6 @@ public class Alien : MonoBehaviour {
 
     void Update() {
 
-        string sceneName = SceneManager.GetActiveScene().name;
-
         if (Input.GetKeyDown("p")) {
             SceneManager.LoadScene("MainLevel");
         }
